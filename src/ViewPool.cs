@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Gravity.DataBinding
+{
+    public class ViewPool : MonoBehaviour
+    {
+        public GameObject itemPrefab;
+    }
+}
