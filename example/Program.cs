@@ -2,8 +2,8 @@
 using Gravity.DataBinding;
 using UnityEngine;
 
-var prefabs = new[] { new GameObject { name = "Cell" }, new GameObject { name = "Row" }, new GameObject { name = "Header" } };
-var manager = new ViewPoolManager { pools = new[] { new ViewPool { itemPrefab = prefabs[0] }, new ViewPool { itemPrefab = prefabs[1] } } };
+var prefabs = new[] { new GameObject { name = "Cell" }, new GameObject { name = "Header" } };
+var manager = new ViewPoolManager { pools = new[] { new ViewPool { itemPrefab = prefabs[0] } } };
 manager.SendMessage("Awake");
 foreach (var prefab in prefabs)
 {

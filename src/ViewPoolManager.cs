@@ -52,6 +52,11 @@ namespace Gravity.DataBinding
 
         public ViewPool GetPool(GameObject prefab)
         {
+            if (poolDictionary == null)
+            {
+                Awake();
+            }
+
             ViewPool pool;
             if (!poolDictionary.TryGetValue(prefab, out pool))
             {

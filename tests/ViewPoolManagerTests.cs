@@ -10,8 +10,8 @@ namespace Gravity.DataBinding
         {
             GameObject cell = new GameObject(), row = new GameObject();
             var manager = new ViewPoolManager { pools = new[] { new ViewPool { itemPrefab = cell }, new ViewPool { itemPrefab = row } } };
-            manager.SendMessage("Awake");
             Assert.Same(manager.pools[0], manager.GetPool(cell));
+            manager.SendMessage("Awake");
             Assert.Same(manager.pools[1], manager.GetPool(row));
             Assert.Null(manager.GetPool(new GameObject()));
             Object.Destroy(manager);
